@@ -1,0 +1,17 @@
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+
+namespace App.Grpc.Protobuf.JalviMex.v1.DTO
+{
+    public sealed class TransactionTypeGenerateNextSeriesRes : MessageBase<TransactionTypeGenerateNextSeriesRes>
+    {
+        public static pbr::MessageDescriptor Descriptor {
+            get { return TransactiontypesequenceV1DtosReflection.Descriptor.MessageTypes[8]; }
+        }
+
+        public int Status { get; set; }
+        public string Title { get; set; }
+        public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+        public string Data { get; set; } = "";
+    }
+}
