@@ -173,11 +173,12 @@ namespace App.Grpc.Protobuf
               case pbr::FieldType.Enum: read = System.Enum.ToObject(field.EnumType.ClrType, input.ReadEnum()); break;
               default: {
                 // A second occurrence of a message field merges into the first.
-                var message = field.IsRepeated || IsWrapper(field) || value == null ? NewMessage(field) : (pb::IMessage)value;
+                bool wrapper = IsWrapper(field);
+                var message = field.IsRepeated || wrapper || value == null ? NewMessage(field) : (pb::IMessage)value;
                 input.ReadMessage(message);
-                read = IsWrapper(field) ? WrapperField(field).Accessor.GetValue(message) : message;
+                read = wrapper ? WrapperField(field).Accessor.GetValue(message) : message;
                 // An empty wrapper never overwrites a value that is already set.
-                if (IsWrapper(field) && value != null && IsDefault(read)) {
+                if (wrapper && value != null && IsDefault(read)) {
                   continue;
                 }
                 break;
