@@ -29,9 +29,14 @@ if (descriptor == null || args.Length != 2)
 }
 
 IMessage message;
+byte[] bytes;
+IMessage decoded;
 try
 {
     message = JsonParser.Default.Parse(args[1], descriptor);
+    bytes = message.ToByteArray();
+    // Decoding has protobuf's nesting limit, which deeply nested JSON that the parser takes can still exceed.
+    decoded = descriptor.Parser.ParseFrom(bytes);
 }
 catch (Exception error) when (error is InvalidJsonException || error is InvalidProtocolBufferException)
 {
@@ -39,7 +44,6 @@ catch (Exception error) when (error is InvalidJsonException || error is InvalidP
     return 1;
 }
 
-var bytes = message.ToByteArray();
 Console.WriteLine(Convert.ToBase64String(bytes));
-Console.WriteLine(JsonFormatter.Default.Format(descriptor.Parser.ParseFrom(bytes)));
+Console.WriteLine(JsonFormatter.Default.Format(decoded));
 return 0;
