@@ -19,8 +19,8 @@ namespace App.Grpc.Protobuf.JalviMex.v1.DTO {
       get { return descriptor; }
     }
     /// <summary>
-    /// This field is assigned only in the static constructor. No shown code writes to it anywhere
-    /// else, so after initialization it behaves as read-only.
+    /// This field is assigned only in the static constructor. No other code writes to it, so after
+    /// initialization it behaves as read-only.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
 
